@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using BattleHanahuda;
 using Xunit;
@@ -77,6 +78,25 @@ namespace BattleHanahuda.Tests
             Assert.True(form.IsDisposed);
             Assert.Equal(new[] { "Taro", "192", "168", "0", "7", "10000", "True", "False", "False" },
                 File.ReadAllLines("setting.txt"));
+        }
+
+        [Fact]
+        public void Start_runs_the_game_with_the_argument_line()
+        {
+            Directory.CreateDirectory("game");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "game", "hanahuda_trial.exe"),
+                Path.Combine("game", "hanahuda_trial.exe"));
+            var form = Open("NO NAME", "192", "168", "0", "7", "10000", "True", "true", "True");
+
+            Find<Button>(form, "btn_start").PerformClick();
+
+            string launch = Path.Combine(dir, "game", "launch.txt");
+            for (int i = 0; i < 300 && !(File.Exists(launch) && new FileInfo(launch).Length > 0); i++)
+                Thread.Sleep(100);
+            Assert.Equal("onihime,NONAME,1,1,0,192,168,0,7,10000,", File.ReadAllText(launch));
+            Assert.Equal(new[] { "NO NAME", "192", "168", "0", "7", "10000", "True", "False", "False" },
+                File.ReadAllLines(Path.Combine(dir, "setting.txt")));
+            Assert.True(form.IsDisposed);
         }
     }
 }
