@@ -272,7 +272,7 @@ namespace BattleHanahuda
             this.btn_readme.Name = "btn_readme";
             this.btn_readme.Size = new System.Drawing.Size(105, 29);
             this.btn_readme.TabIndex = 25;
-            this.btn_readme.Text = "RAEDME";
+            this.btn_readme.Text = "README";
             this.btn_readme.UseVisualStyleBackColor = true;
             this.btn_readme.Click += new System.EventHandler(this.btn_readme_Click);
             // 
