@@ -100,9 +100,10 @@ namespace BattleHanahuda
             //CheckIPAddress_Tol_Check
             if (mtb_ip1.Enabled == true)
             {
-                // The "9999" mask accepts up to four digits, so values above 255 have to be
-                // rejected here.
-                if (int.Parse(mtb_ip1.Text.Replace(" ", "")) > 255 || int.Parse(mtb_ip2.Text.Replace(" ", "")) > 255 || int.Parse(mtb_ip3.Text.Replace(" ", "")) > 255 || int.Parse(mtb_ip4.Text.Replace(" ", "")) > 255)
+                // The "9999" mask accepts up to four digits or none, so values above 255 and blank
+                // parts have to be rejected here.
+                int ip;
+                if (!int.TryParse(mtb_ip1.Text.Replace(" ", ""), out ip) || ip > 255 || !int.TryParse(mtb_ip2.Text.Replace(" ", ""), out ip) || ip > 255 || !int.TryParse(mtb_ip3.Text.Replace(" ", ""), out ip) || ip > 255 || !int.TryParse(mtb_ip4.Text.Replace(" ", ""), out ip) || ip > 255)
                 {
                     mtb_ip1.Focus();
                     MessageBox.Show("IPアドレスが不正です", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -214,10 +215,10 @@ namespace BattleHanahuda
             {
                 rb_host.Enabled = true;
                 rb_guest.Enabled = true;
-                mtb_ip1.Enabled = true;
-                mtb_ip2.Enabled = true;
-                mtb_ip3.Enabled = true;
-                mtb_ip4.Enabled = true;
+                mtb_ip1.Enabled = rb_guest.Checked;
+                mtb_ip2.Enabled = rb_guest.Checked;
+                mtb_ip3.Enabled = rb_guest.Checked;
+                mtb_ip4.Enabled = rb_guest.Checked;
                 mtb_port.Enabled = true;
             }
             else

@@ -98,5 +98,34 @@ namespace BattleHanahuda.Tests
                 File.ReadAllLines(Path.Combine(dir, "setting.txt")));
             Assert.True(form.IsDisposed);
         }
+
+        [Fact]
+        public void Start_with_network_on_checks_the_ip_of_a_guest_only()
+        {
+            var form = Open("Taro", "192", "168", "0", "7", "10000", "True", "True", "False");
+            Find<CheckBox>(form, "cb_tushin").Checked = true;
+            foreach (var name in new[] { "mtb_ip1", "mtb_ip2", "mtb_ip3", "mtb_ip4" })
+                Assert.False(Find<Control>(form, name).Enabled, name);
+            Assert.True(Find<Control>(form, "mtb_port").Enabled);
+
+            Find<RadioButton>(form, "rb_guest").Checked = true;
+            Find<MaskedTextBox>(form, "mtb_ip2").Text = "";
+            // The IP error is a modal message box: a timer closes it from inside its loop.
+            string shown = null;
+            var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form open in Application.OpenForms)
+                    if (open != form) { shown = open.Text; open.Close(); timer.Stop(); return; }
+            };
+            timer.Start();
+            Find<Button>(form, "btn_start").PerformClick();
+            timer.Stop();
+
+            Assert.Equal("エラー", shown);
+            Assert.False(form.IsDisposed);
+            Assert.Equal(dir, Directory.GetCurrentDirectory());
+            form.Close();
+        }
     }
 }
