@@ -11,6 +11,8 @@ namespace BattleHanahuda
     public partial class Form1 : Form
     {
         save_data save = new save_data();
+        // START moves into "game" before the form closes, so FormClosed writes to this path.
+        string setting_path = Path.GetFullPath("setting.txt");
 
         public Form1()
         {
@@ -191,7 +193,7 @@ namespace BattleHanahuda
             save.host = rb_host.Checked;
             save.window = rb_windowmode.Checked;
             save.tushin = cb_tushin.Checked;
-            StreamWriter p = new StreamWriter("setting.txt", false, Encoding.Default);
+            StreamWriter p = new StreamWriter(setting_path, false, Encoding.Default);
             p.WriteLine(save.name);
             p.WriteLine(save.ip1);
             p.WriteLine(save.ip2);
