@@ -20,17 +20,17 @@ namespace BattleHanahuda
 
             // setting.txt must exist and hold nine lines in the order the save code writes them:
             // name, four IP parts, port, then the host, window and tushin flags.
-            StreamReader p = new StreamReader("setting.txt", Encoding.Default);
-            save.name = p.ReadLine();
-            save.ip1 = p.ReadLine();
-            save.ip2 = p.ReadLine();
-            save.ip3 = p.ReadLine();
-            save.ip4 = p.ReadLine();
-            save.port = p.ReadLine();
+            StreamReader reader = new StreamReader("setting.txt", Encoding.Default);
+            save.name = reader.ReadLine();
+            save.ip1 = reader.ReadLine();
+            save.ip2 = reader.ReadLine();
+            save.ip3 = reader.ReadLine();
+            save.ip4 = reader.ReadLine();
+            save.port = reader.ReadLine();
 
             // The flags are written with bool.ToString, so only the exact text "True" sets one. A
             // missing line reads as null and counts as false.
-            if (p.ReadLine() == "True")
+            if (reader.ReadLine() == "True")
             {
                 save.host = true;
                 // Checking a radio button raises its CheckedChanged handler, which enables the IP
@@ -43,7 +43,7 @@ namespace BattleHanahuda
                 rb_guest.Checked = true;
             }
 
-            if (p.ReadLine() == "True")
+            if (reader.ReadLine() == "True")
             {
                 save.window = true;
                 rb_windowmode.Checked = true;
@@ -53,7 +53,7 @@ namespace BattleHanahuda
                 save.window = false;
                 rb_fullscreen.Checked = true;
             }
-            if (p.ReadLine() == "True")
+            if (reader.ReadLine() == "True")
             {
                 save.tushin = true;
             }
@@ -62,7 +62,7 @@ namespace BattleHanahuda
                 save.tushin = false;
             }
 
-            p.Close();
+            reader.Close();
 
             mtb_name.Text = save.name;
             mtb_ip1.Text = save.ip1;
@@ -159,17 +159,17 @@ namespace BattleHanahuda
             save.window = rb_windowmode.Checked;
             save.tushin = cb_tushin.Checked;
             // The line order here must match what the constructor reads.
-            StreamWriter p = new StreamWriter("setting.txt", false, Encoding.Default);
-            p.WriteLine(save.name);
-            p.WriteLine(save.ip1);
-            p.WriteLine(save.ip2);
-            p.WriteLine(save.ip3);
-            p.WriteLine(save.ip4);
-            p.WriteLine(save.port);
-            p.WriteLine(save.host);
-            p.WriteLine(save.window);
-            p.WriteLine(save.tushin);
-            p.Close();
+            StreamWriter writer = new StreamWriter("setting.txt", false, Encoding.Default);
+            writer.WriteLine(save.name);
+            writer.WriteLine(save.ip1);
+            writer.WriteLine(save.ip2);
+            writer.WriteLine(save.ip3);
+            writer.WriteLine(save.ip4);
+            writer.WriteLine(save.port);
+            writer.WriteLine(save.host);
+            writer.WriteLine(save.window);
+            writer.WriteLine(save.tushin);
+            writer.Close();
             // The game program is looked up relative to the current directory, so the process
             // moves into "game" first.
             Directory.SetCurrentDirectory("game");
@@ -193,17 +193,17 @@ namespace BattleHanahuda
             save.host = rb_host.Checked;
             save.window = rb_windowmode.Checked;
             save.tushin = cb_tushin.Checked;
-            StreamWriter p = new StreamWriter(setting_path, false, Encoding.Default);
-            p.WriteLine(save.name);
-            p.WriteLine(save.ip1);
-            p.WriteLine(save.ip2);
-            p.WriteLine(save.ip3);
-            p.WriteLine(save.ip4);
-            p.WriteLine(save.port);
-            p.WriteLine(save.host);
-            p.WriteLine(save.window);
-            p.WriteLine(save.tushin);
-            p.Close();
+            StreamWriter writer = new StreamWriter(setting_path, false, Encoding.Default);
+            writer.WriteLine(save.name);
+            writer.WriteLine(save.ip1);
+            writer.WriteLine(save.ip2);
+            writer.WriteLine(save.ip3);
+            writer.WriteLine(save.ip4);
+            writer.WriteLine(save.port);
+            writer.WriteLine(save.host);
+            writer.WriteLine(save.window);
+            writer.WriteLine(save.tushin);
+            writer.Close();
         }
 
         private void btn_exit_Click(object sender, EventArgs e)
